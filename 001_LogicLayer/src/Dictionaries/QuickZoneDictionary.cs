@@ -1,0 +1,12 @@
+namespace LogicLayer.Dictionaries
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class QuickZoneDictionary
+    {
+        public QuickZoneDictionary()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace LogicLayer.Mapper
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class WrapPacketProcess
+    {
+    }
+}
