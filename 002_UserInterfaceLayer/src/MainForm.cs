@@ -443,10 +443,9 @@ namespace UserInterfaceLayer
 
             for (int i = 0; i < 5; i++)
             {
-                // The byte cast runs before the short cast, so the scaled length must lie between
-                // 0 and 255 (up to 25.5), and the high byte sent is always zero. For example, 12.5
-                // becomes 125 and is sent as 0x00, 0x7D.
-                tempConvertor2Bytes = BitConverter.GetBytes((short)(byte)(detectionZoneConfiguration.DetectionZoneLengths[i] * 10));
+                // For example, 12.5 becomes 125 and is sent as 0x00, 0x7D, and 30.0 becomes 300,
+                // sent as 0x01, 0x2C.
+                tempConvertor2Bytes = BitConverter.GetBytes((short)(detectionZoneConfiguration.DetectionZoneLengths[i] * 10));
                 // The high byte goes first, matching the order ConvertMapperInputToConfiguration
                 // reads back.
                 Models.MapperDataOutput.DetectionZoneLengths[i * 2] = tempConvertor2Bytes[1];
@@ -462,7 +461,7 @@ namespace UserInterfaceLayer
 
             for (int i = 0; i < 5; i++)
             {
-                tempConvertor2Bytes = BitConverter.GetBytes((short)(byte)(blindZoneConfiguration.BlindZoneLengths[i] * 10));
+                tempConvertor2Bytes = BitConverter.GetBytes((short)(blindZoneConfiguration.BlindZoneLengths[i] * 10));
                 Models.MapperDataOutput.BlindZoneLengths[i * 2] = tempConvertor2Bytes[1];
                 Models.MapperDataOutput.BlindZoneLengths[i * 2 + 1] = tempConvertor2Bytes[0];
             }

@@ -273,7 +273,7 @@ namespace UserInterfaceLayer.ViewForms
             //draw detection zones outline (must be done last to show colour correctly)
             foreach (var values in DetectionZoneStart)
             {
-                DrawOutline(xCoordinatePixels, values.StartHeight, detectionZoneWidth, values.BoxHeight);
+                DrawOutline(xCoordinatePixels, (int)values.StartHeight, detectionZoneWidth, (int)values.BoxHeight);
             }
         }
 
