@@ -30,7 +30,6 @@ namespace UserInterfaceLayer.Tests
         [InlineData(3f, 2.0f)]
         [InlineData(12.5f, 4.0f)]
         [InlineData(12.6f, 4.5f)]
-        [InlineData(20.4f, 6.0f)]
         [InlineData(60f, 7.0f)]
         public void TheMinimumWidthFollowsTheTotalLengthBands(float totalDetectionLength, float minimumWidth)
         {

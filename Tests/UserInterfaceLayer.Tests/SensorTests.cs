@@ -59,6 +59,11 @@ namespace UserInterfaceLayer.Tests
             using ProgramWindow program = new ProgramWindow();
             program.Click("SetupDetectionZoneToolStripMenuItem");
             program.Click("ViewBlindZoneToolStripMenuItem");
+            // A detection zone shorter than the blind zone hands its lengths to the blind zone on
+            // Apply; the read must still fill the two apart.
+            DetectionZoneSetup setup = program.Child<DetectionZoneSetup>();
+            ProgramWindow.Find<RadioButton>(setup, "rdbDetectionQuickZone4m").PerformClick();
+            ProgramWindow.Find<Button>(setup, "btnDetectionZoneSetupApply").PerformClick();
             Connect(program, sensor);
 
             program.Click("ReadConfigurationToolStripMenuItem");
@@ -72,7 +77,7 @@ namespace UserInterfaceLayer.Tests
             Assert.Equal(new[] { 0.8f, 0.8f, 0.8f, 0.8f, 0.8f }, blind.BlindZoneLengths);
             Assert.Equal(3f, blind.BlindZoneWidth);
             Assert.Equal(new[] { 1, 2, 3, 4, 0, 0, 0, 0, 0, 0 }, blind.BlindCellsSelection);
-            Assert.Equal(4.5f, ProgramWindow.Find<ComboBox>(program.Child<DetectionZoneSetup>(), "cmbDetectionZoneWidth").SelectedValue);
+            Assert.Equal(4.5f, ProgramWindow.Find<ComboBox>(setup, "cmbDetectionZoneWidth").SelectedValue);
             Assert.Equal("4.0 m", ProgramWindow.Find<Label>(program.Child<BlindZoneView>(), "lblBlindAreaLengthValue").Text);
             Assert.Equal("Connected", program.Status);
         }

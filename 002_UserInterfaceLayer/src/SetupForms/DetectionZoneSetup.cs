@@ -74,7 +74,7 @@ namespace UserInterfaceLayer.SetupForms
             if (this.detectionZoneConfiguration.DetectionZoneLengths.Sum() < MainForm.blindZoneConfiguration.BlindZoneLengths.Sum())
             {
                 MainForm.blindZoneConfiguration.SelectedBlindZoneQuickZoneName = this.detectionZoneConfiguration.SelectedQuickZoneName;
-                MainForm.blindZoneConfiguration.BlindZoneLengths = this.detectionZoneConfiguration.DetectionZoneLengths;
+                MainForm.blindZoneConfiguration.BlindZoneLengths = this.detectionZoneConfiguration.DetectionZoneLengths.ToArray();
                 // Maximums come from the combos as shown, with values below 1 m counted as 1 m.
                 MainForm.blindZoneConfiguration.BlindZoneMaximumValue = Convert_ComboxBoxesValue_ToFloatArray();
                 MainForm.blindZoneConfiguration.TotalBlindZoneLengthUsed = this.detectionZoneConfiguration.TotalDetectionLengthUsed;
