@@ -85,8 +85,9 @@ namespace UserInterfaceLayer
 
         public void SetupSerialPort()
         {
-            // Settings are applied only when the port name changes. SerialPort throws if PortName
-            // is set while the port is open, so a new selection must be made with the port closed.
+            // The line settings are applied only when the port name changes. SerialPort throws if
+            // PortName is set while the port is open, so a new selection must be made with the port
+            // closed.
             if (port.PortName != SelectedComPort.SelectedComPort)
             {
                 port.PortName = SelectedComPort.SelectedComPort;
@@ -94,11 +95,14 @@ namespace UserInterfaceLayer
                 port.Parity = System.IO.Ports.Parity.None;
                 port.DataBits = 8;
                 port.StopBits = System.IO.Ports.StopBits.One;
-                // This limit applies to each byte read, so a silent device costs about 3 s per
-                // step before "Timeout" is returned.
-                port.ReadTimeout = 3000;
-                port.WriteTimeout = 2000;
             }
+
+            // The timeouts are set on every call, since a new SerialPort already carries a name
+            // (COM1, or the first port listed under Mono) and choosing that port changes nothing
+            // above. This limit applies to each byte read, so a silent device costs about 3 s per
+            // step before "Timeout" is returned.
+            port.ReadTimeout = 3000;
+            port.WriteTimeout = 2000;
         }
 
         /// <summary>
@@ -247,11 +251,11 @@ namespace UserInterfaceLayer
             // the value. Each write expects a 6-byte acknowledgement.
             returnStatus = ExecuteData(command, 6);
 
-            if (returnStatus == "ChecksumError")
+            if (returnStatus != "ChecksumOK")
                 return returnStatus;
 
-            // Only "ChecksumError" is returned directly. Every other status, including "Timeout",
-            // is judged by these two acknowledgement bytes.
+            // A "Timeout" or "ChecksumError" is returned directly, so a missing or partial reply
+            // is never taken for an acknowledgement. A whole reply is judged by these two bytes.
             if (dataReceived[1] != 0x2B || dataReceived[3] != 0x5A)
                 return "DataInvalid";
 
@@ -262,7 +266,7 @@ namespace UserInterfaceLayer
 
             returnStatus = ExecuteData(command, 6);
 
-            if (returnStatus == "ChecksumError")
+            if (returnStatus != "ChecksumOK")
                 return returnStatus;
 
             if (dataReceived[1] != 0x2B || dataReceived[3] != 0x5A)
@@ -274,7 +278,7 @@ namespace UserInterfaceLayer
             command[2] = Models.MapperDataOutput.TriggerOutputLength;
             returnStatus = ExecuteData(command, 6);
 
-            if (returnStatus == "ChecksumError")
+            if (returnStatus != "ChecksumOK")
                 return returnStatus;
 
             if (dataReceived[1] != 0x2B || dataReceived[3] != 0x5A)
@@ -292,7 +296,7 @@ namespace UserInterfaceLayer
 
             returnStatus = ExecuteData(command, 6);
 
-            if (returnStatus == "ChecksumError")
+            if (returnStatus != "ChecksumOK")
                 return returnStatus;
 
             if (dataReceived[1] != 0x2B || dataReceived[3] != 0x5A)
@@ -305,7 +309,7 @@ namespace UserInterfaceLayer
             command[2] = Models.MapperDataOutput.BlindZoneWidth;
             returnStatus = ExecuteData(command, 6);
 
-            if (returnStatus == "ChecksumError")
+            if (returnStatus != "ChecksumOK")
                 return returnStatus;
 
             if (dataReceived[1] != 0x2B || dataReceived[3] != 0x5A)
@@ -321,7 +325,7 @@ namespace UserInterfaceLayer
 
             returnStatus = ExecuteData(command, 6);
 
-            if (returnStatus == "ChecksumError")
+            if (returnStatus != "ChecksumOK")
                 return returnStatus;
 
             if (dataReceived[1] != 0x2B || dataReceived[3] != 0x5A)
@@ -336,7 +340,7 @@ namespace UserInterfaceLayer
 
             returnStatus = ExecuteData(command, 6);
 
-            if (returnStatus == "ChecksumError")
+            if (returnStatus != "ChecksumOK")
                 return returnStatus;
 
             if (dataReceived[1] != 0x2B || dataReceived[3] != 0x5A)
@@ -699,7 +703,8 @@ namespace UserInterfaceLayer
 
             string returnStatus = ReadConfiguration();
 
-            if (returnStatus == "Timeout")
+            // A checksum error stops the read as a timeout does, before any reply is converted.
+            if (returnStatus != "ChecksumOK")
             {
                 _ = MessageBox.Show("The system is not responding. Please ensure it is connected and powered.",
                     "No Response", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -790,6 +795,8 @@ namespace UserInterfaceLayer
                     }
                     catch (Exception)
                     {
+                        s.Close();
+
                         // A read or JSON error leaves both configurations and the changed flag as
                         // they were.
                         _ = MessageBox.Show(this, "Unable to read file", "Error Loading",

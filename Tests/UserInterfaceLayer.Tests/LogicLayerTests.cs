@@ -28,6 +28,10 @@ namespace UserInterfaceLayer.Tests
 
         [Theory]
         [InlineData(3f, 2.0f)]
+        // A band's upper edge as a float, a length between two bands and one below the first.
+        [InlineData(4.9f, 2.0f)]
+        [InlineData(4.95f, 2.0f)]
+        [InlineData(2.5f, 2.0f)]
         [InlineData(12.5f, 4.0f)]
         [InlineData(12.6f, 4.5f)]
         [InlineData(60f, 7.0f)]

@@ -24,10 +24,16 @@ namespace UserInterfaceLayer.Tests
         {
             byte[] width = ScriptedLine.Frame(0x02, 0x01, 0x01, 45);
             width[5]++;
-            using ScriptedLine line = new ScriptedLine(Connected, Connected, width);
+            using ScriptedLine line = new ScriptedLine(Connected, Connected, width, Connected, width);
             using ProgramWindow program = Connect(line);
 
             Assert.Equal("ChecksumError", program.Main.ReadConfiguration());
+
+            program.Click("ReadConfigurationToolStripMenuItem");
+
+            Assert.Equal(new[] { "No Response" }, program.MessageCaptions);
+            Assert.Equal("Disconnected", program.Status);
+            Assert.Equal(4f, MainForm.detectionZoneConfiguration.DetectionZoneWidth);
         }
 
         [Fact]
@@ -50,6 +56,21 @@ namespace UserInterfaceLayer.Tests
             Assert.Equal(new[] { "No Response" }, program.MessageCaptions);
             Assert.Equal("Disconnected", program.Status);
             Assert.False(program.Main.port.IsOpen);
+        }
+
+        [Fact]
+        public void ChoosingThePortThatTheSerialPortIsNamedAfterStillSetsTheTimeouts()
+        {
+            using ScriptedLine line = new ScriptedLine(Connected);
+            using ProgramWindow program = new ProgramWindow();
+            // A new SerialPort already carries a name: COM1, or the first port listed under Mono.
+            program.Main.port.PortName = line.Port;
+            program.Main.SelectedComPort.SelectedComPort = line.Port;
+
+            program.Click("ConnectToolStripMenuItem");
+
+            Assert.Equal("Connected", program.Status);
+            Assert.Equal(3000, program.Main.port.ReadTimeout);
         }
 
         [Fact]

@@ -128,6 +128,31 @@ namespace UserInterfaceLayer.Tests
         }
 
         [Fact]
+        public void BlindZoneLengthsPickedByHandRebuildTheWidthList()
+        {
+            using ProgramWindow program = new ProgramWindow();
+            program.Click("SetupBlindZoneToolStripMenuItem");
+            BlindZoneSetup setup = program.Child<BlindZoneSetup>();
+            ComboBox width = ProgramWindow.Find<ComboBox>(setup, "cmbBlindZone");
+
+            // 2.5 m and four 0.6 m zones make 4.9 m, which allows 2.0 m.
+            ProgramWindow.Find<RadioButton>(setup, "rdbBlindQuickZone3m").PerformClick();
+            ProgramWindow.Pick(ProgramWindow.Find<ComboBox>(setup, "cmbBlindZone1"), 2.5f);
+
+            ProgramWindow.Pick(width, 2f);
+
+            Assert.Empty(program.MessageCaptions);
+            Assert.Equal(2f, MainForm.blindZoneConfiguration.BlindZoneWidth);
+
+            // 8.4 m allows no width below 3.5 m.
+            ProgramWindow.Pick(ProgramWindow.Find<ComboBox>(setup, "cmbBlindZone1"), 6f);
+
+            Assert.Equal(new[] { "Setup Changed" }, program.MessageCaptions);
+            Assert.Equal(3.5f, width.SelectedValue);
+            Assert.Equal(3.5f, MainForm.blindZoneConfiguration.BlindZoneWidth);
+        }
+
+        [Fact]
         public void CancelInTheBlindZoneFormPutsBackWhatWasLastApplied()
         {
             using ProgramWindow program = new ProgramWindow();
@@ -138,6 +163,30 @@ namespace UserInterfaceLayer.Tests
             ProgramWindow.Find<Button>(setup, "btnBlindZoneSetupCancel").PerformClick();
 
             Assert.Equal(new float[] { 1, 1, 1, 1, 1 }, MainForm.blindZoneConfiguration.BlindZoneLengths);
+
+            // A choice made after Apply is put back too.
+            program.Click("SetupBlindZoneToolStripMenuItem");
+            setup = program.Child<BlindZoneSetup>();
+            ProgramWindow.Find<RadioButton>(setup, "rdbBlindQuickZone4m").PerformClick();
+            ProgramWindow.Find<Button>(setup, "btnBlindZoneSetupApply").PerformClick();
+            ProgramWindow.Find<RadioButton>(setup, "rdbBlindQuickZone10m").PerformClick();
+            ProgramWindow.Find<Button>(setup, "btnBlindZoneSetupCancel").PerformClick();
+
+            Assert.Equal(new float[] { 0.8f, 0.8f, 0.8f, 0.8f, 0.8f }, MainForm.blindZoneConfiguration.BlindZoneLengths);
+        }
+
+        [Fact]
+        public void ABlindZoneShorterThanOneMetreIsDrawnInFiveEqualRows()
+        {
+            using ProgramWindow program = new ProgramWindow();
+            program.Click("ViewBlindZoneToolStripMenuItem");
+            MainForm.blindZoneConfiguration.BlindZoneLengths = new float[] { 0.1f, 0.1f, 0.1f, 0.1f, 0.1f };
+
+            program.Main.ThrowConfigurationChangedEvent();
+
+            List<int> rows = program.Child<BlindZoneView>().zoneHeights;
+            Assert.InRange(rows[0], 1, 385 / 5);
+            Assert.Equal(Enumerable.Repeat(rows[0], 5), rows);
         }
     }
 }

@@ -8,35 +8,35 @@ namespace LogicLayer.Processes
     /// </summary>
     public float CalculateMiniumZoneWidthFromTotalDetectionLength(float totalDetectionLength)
     {
-      if (totalDetectionLength >= 3 && totalDetectionLength <= 4.9)
+      if (totalDetectionLength < 5.0f)
       {
         return 2.0f;
       }
-      if (totalDetectionLength >= 5.0 && totalDetectionLength <= 5.4)
+      if (totalDetectionLength < 5.5f)
       {
         return 2.5f;
       }
-      if (totalDetectionLength >= 5.5 && totalDetectionLength <= 7.4)
+      if (totalDetectionLength < 7.5f)
       {
         return 3.0f;
       }
-      if (totalDetectionLength >= 7.5 && totalDetectionLength <= 9.9)
+      if (totalDetectionLength < 10f)
       {
         return 3.5f;
       }
-      if (totalDetectionLength >= 10 && totalDetectionLength <= 12.5)
+      if (totalDetectionLength < 12.6f)
       {
         return 4.0f;
       }
-      if (totalDetectionLength >= 12.6 && totalDetectionLength <= 14.9)
+      if (totalDetectionLength < 15f)
       {
         return 4.5f;
       }
-      if (totalDetectionLength >= 15 && totalDetectionLength <= 17.4)
+      if (totalDetectionLength < 17.5f)
       {
         return 5.0f;
       }
-      if (totalDetectionLength >= 17.5 && totalDetectionLength <= 20.4)
+      if (totalDetectionLength < 20.5f)
       {
         return 6.0f;
       }

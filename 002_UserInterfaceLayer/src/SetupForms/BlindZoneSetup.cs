@@ -419,35 +419,35 @@ namespace UserInterfaceLayer.SetupForms
         /// </summary>
         public float CalculateMiniumZoneWidthFromTotalDetectionLength(float totalDetectionLength)
         {
-            if ((totalDetectionLength) >= 3.0 && (totalDetectionLength) <= 4.9)
+            if ((totalDetectionLength) < 5.0f)
             {
                 return 2.0f;
             }
-            else if ((totalDetectionLength) >= 5.0 && (totalDetectionLength) <= 5.4)
+            else if ((totalDetectionLength) < 5.5f)
             {
                 return 2.5f;
             }
-            else if ((totalDetectionLength) >= 5.5 && (totalDetectionLength) <= 7.4)
+            else if ((totalDetectionLength) < 7.5f)
             {
                 return 3.0f;
             }
-            else if ((totalDetectionLength) >= 7.5 && (totalDetectionLength) <= 9.9)
+            else if ((totalDetectionLength) < 10.0f)
             {
                 return 3.5f;
             }
-            else if ((totalDetectionLength) >= 10.0 && (totalDetectionLength) <= 12.5)
+            else if ((totalDetectionLength) < 12.6f)
             {
                 return 4.0f;
             }
-            else if ((totalDetectionLength) >= 12.6 && (totalDetectionLength) <= 14.9)
+            else if ((totalDetectionLength) < 15.0f)
             {
                 return 4.5f;
             }
-            else if ((totalDetectionLength) >= 15.0 && (totalDetectionLength) <= 17.4)
+            else if ((totalDetectionLength) < 17.5f)
             {
                 return 5.0f;
             }
-            else if ((totalDetectionLength) >= 17.5 && (totalDetectionLength) <= 20.4)
+            else if ((totalDetectionLength) < 20.5f)
             {
                 return 6.0f;
             }
@@ -532,6 +532,7 @@ namespace UserInterfaceLayer.SetupForms
             MainForm.blindZoneConfiguration.BlindZoneLengths = Convert_ComboxBoxesValue_ToFloatArray();
             MainForm.blindZoneConfiguration.BlindZoneMaximumValue = CalculateMaximumComboBoxValue();
             PopulateBlindZoneComboBoxes();
+            UpdateBlindZoneWidth();
         }
 
         private float[] Convert_ComboxBoxesValue_ToFloatArray()
@@ -620,10 +621,10 @@ namespace UserInterfaceLayer.SetupForms
             MainForm.blindZoneConfiguration.BlindCellsSelection = BlindCellSelectedSelection();
             MainForm.blindZoneConfiguration.TotalBlindZoneLengthUsed = MainForm.blindZoneConfiguration.BlindZoneLengths.Sum();
             MainForm.blindZoneConfiguration.BlindZoneWidth = MainForm.blindZoneConfiguration.BlindZoneWidth = (float)cmbBlindZone.SelectedValue;
-            // From here the snapshot is the applied configuration, so a later Cancel or close
-            // keeps what was applied. This form is subscribed to the event raised next, so it
-            // reloads from that configuration.
-            formblindZoneConfiguration = MainForm.blindZoneConfiguration;
+            // From here the snapshot is a copy of the applied configuration, so a later Cancel or
+            // close keeps what was applied. This form is subscribed to the event raised next, so
+            // it reloads from that configuration.
+            UpdateFormModel();
             ((MainForm)this.MdiParent).ThrowConfigurationChangedEvent();
         }
 
@@ -720,6 +721,8 @@ namespace UserInterfaceLayer.SetupForms
 
                 case 0x232:  // WM_EXITSIZEMOVE
                     Ignore_WM_MOVE = false;
+                    //Moving/resizing has finished, so MainForm/MdiParent can be refreshed now
+                    (MdiParent as MainForm).Refresh();
                     break;
 
                 case 0x3:  // WM_MOVE

@@ -495,7 +495,7 @@ namespace UserInterfaceLayer.SetupForms
             {
                 // The parent is refreshed once at the start of a drag, and only if a move happened
                 // outside a drag since the last refresh. refreshNeeded starts true, so the first
-                // drag always refreshes.
+                // drag always refreshes. It is refreshed again when each drag ends.
                 case WM_ENTERSIZEMOVE:
                     Ignore_WM_MOVE = true;
                     if (refreshNeeded)
@@ -506,6 +506,7 @@ namespace UserInterfaceLayer.SetupForms
                     break;
                 case WM_EXITSIZEMOVE:
                     Ignore_WM_MOVE = false;
+                    (this.MdiParent as MainForm).Refresh();
                     break;
                 // Moves that arrive during a drag are ignored so they do not request another
                 // refresh.

@@ -287,9 +287,9 @@ public partial class BlindZoneView : Form
     /// </summary>
     void CalculateBoxes()
     {
-        // The sum is truncated to whole metres, so lengths summing to 7.8 are compared against 7;
-        // the label in Initialise shows the untruncated sum.
-        float totalBlindZoneLength = (int)blindZoneConfiguration.BlindZoneLengths.Sum(); //This is the total sum of all blind zone lengths. Used for comparisons.
+        // The sum is taken whole, as the label in Initialise shows it, so lengths adding up to
+        // less than one metre still give each zone its share.
+        float totalBlindZoneLength = blindZoneConfiguration.BlindZoneLengths.Sum(); //This is the total sum of all blind zone lengths. Used for comparisons.
 
         int maximumValue = 100;
 
@@ -379,7 +379,7 @@ public partial class BlindZoneView : Form
     }
 
     /// <summary>
-    /// Tracks whether this window has been moved, and refreshes the MDI parent when the next move or size loop begins.
+    /// Tracks whether this window has been moved, and refreshes the MDI parent when the next move or size loop begins, and when each loop ends.
     /// </summary>
     /// <param name="m"></param>
     protected override void WndProc(ref Message m)
@@ -398,6 +398,7 @@ public partial class BlindZoneView : Form
                 break;
             case 0x0232: //Exiting a move or size modal Loop.
                 Ignore_WM_MOVE = false;
+                (MdiParent as MainForm)!.Refresh();
                 break;
             case 0x0003: //When a window has been moved.
                 if (!Ignore_WM_MOVE)

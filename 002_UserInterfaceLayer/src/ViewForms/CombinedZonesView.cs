@@ -304,6 +304,8 @@ namespace UserInterfaceLayer.ViewForms
                     break;
                 case 0x232: //WM_EXITSIZEMOVE
                     Ignore_WM_MOVE = false;
+                    // The drag's own moves set no flag, so the parent is repainted as it ends.
+                    ((MainForm)MdiParent).Refresh();
                     break;
                 case 3: //WM_MOVE
                     if (!Ignore_WM_MOVE)

@@ -282,7 +282,8 @@ namespace UserInterfaceLayer.ViewForms
             switch (m.Msg)
             {
                 // WM_MOVE messages that arrive during a drag are ignored. A move outside a drag
-                // marks the parent for a refresh, which runs when the next drag starts.
+                // marks the parent for a refresh, which runs when the next drag starts. The parent
+                // is also refreshed when a drag ends.
                 case 0x0231: //WM_ENTERSIZEMOVE
                     Ignore_WM_MOVE = true;
                     //refresh charting window if needed
@@ -294,6 +295,7 @@ namespace UserInterfaceLayer.ViewForms
                     break;
                 case 0x0232: //WM_EXITSIZEMOVE
                     Ignore_WM_MOVE = false;
+                    (MdiParent as MainForm).Refresh();
                     break;
                 case 0x0003: //WM_MOVE
                     if (!Ignore_WM_MOVE) //moving is triggered multiple during sizing.
