@@ -53,7 +53,7 @@ namespace UserInterfaceLayer
                     // Here 3 is SB_BOTH, and this runs on every window message. That keeps both
                     // MDI client scroll bars shown even when the client would otherwise hide them.
                     // Errors are swallowed so message handling always continues.
-                    ShowScrollBar(mdiClient.Handle, (int)3, 1);
+                    ShowScrollBar(mdiClient.Handle, 3, 1);
                 }
                 catch { }
             }
@@ -385,7 +385,7 @@ namespace UserInterfaceLayer
             detectionZoneConfiguration.DetectionZoneWidth = (float)Models.MapperDataInput.DetectionZoneWidth[4] / 10; // need to convert from meters back to decameters.
             // Unlike the width and the trigger length, the buzzer zone is taken unscaled. For
             // comparison, a width byte of 25 reads as 2.5.
-            detectionZoneConfiguration.BuzzerStartingZone = (int)Models.MapperDataInput.BuzzerStartingZone[4];
+            detectionZoneConfiguration.BuzzerStartingZone = Models.MapperDataInput.BuzzerStartingZone[4];
             // A byte of 7 reads as 3.5, so only half-unit steps can be represented.
             detectionZoneConfiguration.TriggerOutputLength = (float)Models.MapperDataInput.TriggerOutputLength[4] / 2; // need to convert from microseconds to seconds.
 
@@ -437,7 +437,7 @@ namespace UserInterfaceLayer
         public void ConvertConfigurationToMapperOutput()
         {
             // Detection Zone *****************
-            byte[] tempConvertor2Bytes = new byte[2];
+            byte[] tempConvertor2Bytes;
 
             Models.MapperDataOutput.DetectionZoneWidth = (byte)(detectionZoneConfiguration.DetectionZoneWidth * 10); // need to convert from decameters to meters.
             Models.MapperDataOutput.BuzzerStartingZone = (byte)(detectionZoneConfiguration.BuzzerStartingZone);
@@ -474,20 +474,20 @@ namespace UserInterfaceLayer
         /// <summary>
         /// Sends the data to the hardware to the serial port (the radar transmitter/reciever) and reads back the response.
         /// </summary>
-        public string ExecuteData(byte[] coreData, int expectedBits)
+        public string ExecuteData(byte[] coreData, int expectedBytes)
         {
             SendPacket(WrapPacket(coreData));
-            string returnStatus = ReceiveData(expectedBits);
+            string returnStatus = ReceiveData(expectedBytes);
 
             if (returnStatus == "Timeout")
                 return returnStatus;
 
-            return CheckChecksumValuesMatch(expectedBits) ? "ChecksumOK" : "ChecksumError";
+            return CheckChecksumValuesMatch(expectedBytes) ? "ChecksumOK" : "ChecksumError";
         }
         //-------------------------------------------------------------------------------------------
         //------------------  Serial Port Functions -------------------------------------------------
         //-------------------------------------------------------------------------------------------
-        public void SendConnect(byte[] dataPacket, int expectedBits)
+        public void SendConnect(byte[] dataPacket, int expectedBytes)
         {
             if (!port.IsOpen)
             {
@@ -509,7 +509,7 @@ namespace UserInterfaceLayer
             // closed port. ReceiveData then returns "Timeout" at once, and TryConnect reports
             // "Disconnected".
             SendPacket(dataPacket);
-            _ = ReceiveData(expectedBits);
+            _ = ReceiveData(expectedBytes);
         }
 
         /// <summary>
@@ -622,18 +622,18 @@ namespace UserInterfaceLayer
         /// <summary>
         /// Gets the checksum value and compares it to the checksum inside the data array.
         /// </summary>
-        /// <param name="expectedBits">The length of the array</param>
-        public bool CheckChecksumValuesMatch(int expectedBits)
+        /// <param name="expectedBytes">The length of the array</param>
+        public bool CheckChecksumValuesMatch(int expectedBytes)
         {
-            byte[] auxiliaryBytes = new byte[expectedBits];
+            byte[] auxiliaryBytes = new byte[expectedBytes];
 
-            // Only indices 0 to expectedBits-3 are copied. The checksum and end-byte slots stay
+            // Only indices 0 to expectedBytes-3 are copied. The checksum and end-byte slots stay
             // zero, which leaves the XOR unchanged. For a 7-byte reply, bytes 2 to 4 are XORed and
             // compared with byte 5.
-            for (int i = 0; i <= expectedBits - 3; i++)
+            for (int i = 0; i <= expectedBytes - 3; i++)
                 auxiliaryBytes[i] = dataReceived[i];
 
-            return CalculateChecksumValue(auxiliaryBytes) == dataReceived[expectedBits - 2];
+            return CalculateChecksumValue(auxiliaryBytes) == dataReceived[expectedBytes - 2];
         }
         //-------------------------------------------------------------------------------------------
         //------------------  Serial Port Functions -------------------------------------------------
