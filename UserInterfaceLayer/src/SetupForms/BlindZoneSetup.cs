@@ -146,8 +146,6 @@ namespace UserInterfaceLayer.SetupForms
 
         private void Initialise()
         {
-            MainForm? mainForm = MdiParent as MainForm;
-
             // A stored preset name is applied first. AutoSelectRadioButton may then still check a
             // preset whose share equals all five lengths, so five lengths of 1 m show as 5 m even
             // when the name is None.
@@ -419,39 +417,39 @@ namespace UserInterfaceLayer.SetupForms
         /// </summary>
         public float CalculateMiniumZoneWidthFromTotalDetectionLength(float totalDetectionLength)
         {
-            if ((totalDetectionLength) < 5.0f)
+            if (totalDetectionLength < 5.0f)
             {
                 return 2.0f;
             }
-            else if ((totalDetectionLength) < 5.5f)
+            else if (totalDetectionLength < 5.5f)
             {
                 return 2.5f;
             }
-            else if ((totalDetectionLength) < 7.5f)
+            else if (totalDetectionLength < 7.5f)
             {
                 return 3.0f;
             }
-            else if ((totalDetectionLength) < 10.0f)
+            else if (totalDetectionLength < 10.0f)
             {
                 return 3.5f;
             }
-            else if ((totalDetectionLength) < 12.6f)
+            else if (totalDetectionLength < 12.6f)
             {
                 return 4.0f;
             }
-            else if ((totalDetectionLength) < 15.0f)
+            else if (totalDetectionLength < 15.0f)
             {
                 return 4.5f;
             }
-            else if ((totalDetectionLength) < 17.5f)
+            else if (totalDetectionLength < 17.5f)
             {
                 return 5.0f;
             }
-            else if ((totalDetectionLength) < 20.5f)
+            else if (totalDetectionLength < 20.5f)
             {
                 return 6.0f;
             }
-            else if ((totalDetectionLength) >= 20.5)
+            else if (totalDetectionLength >= 20.5)
             {
                 return 7.0f;
             }
@@ -620,7 +618,7 @@ namespace UserInterfaceLayer.SetupForms
         {
             MainForm.blindZoneConfiguration.BlindCellsSelection = BlindCellSelectedSelection();
             MainForm.blindZoneConfiguration.TotalBlindZoneLengthUsed = MainForm.blindZoneConfiguration.BlindZoneLengths.Sum();
-            MainForm.blindZoneConfiguration.BlindZoneWidth = MainForm.blindZoneConfiguration.BlindZoneWidth = (float)cmbBlindZone.SelectedValue;
+            MainForm.blindZoneConfiguration.BlindZoneWidth = (float)cmbBlindZone.SelectedValue;
             // From here the snapshot is a copy of the applied configuration, so a later Cancel or
             // close keeps what was applied. This form is subscribed to the event raised next, so
             // it reloads from that configuration.
@@ -648,7 +646,7 @@ namespace UserInterfaceLayer.SetupForms
                 i--;
             }
 
-            return blindCellSelection.ToArray();
+            return blindCellSelection;
         }
 
         private void PopulateCheckBoxes()
@@ -656,7 +654,6 @@ namespace UserInterfaceLayer.SetupForms
             // Counts from 20 down to 1 to match the box order in the group. Setting Checked runs
             // the ten-cell check, which a stored selection of at most ten cells never trips.
             int currentCheckBox = 20;
-            var j = 0;
 
             foreach (CheckBox cb in checkBoxes)
             {
@@ -664,8 +661,6 @@ namespace UserInterfaceLayer.SetupForms
                 if (MainForm.blindZoneConfiguration.BlindCellsSelection.Contains(currentCheckBox))
                 {
                     cb.Checked = true;
-
-                    j++;
                 }
 
                 currentCheckBox--;

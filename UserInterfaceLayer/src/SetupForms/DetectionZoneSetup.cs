@@ -240,17 +240,17 @@ namespace UserInterfaceLayer.SetupForms
             var myDictionary =
                 new Dictionary<string, QuickZone>
                 {
-                    {"None", new QuickZone() {DefaultValue = new float[]{1f,1f,1f,1f,1f}, MaxValue = new float[]{1 * 56f,1 * 56f,1 * 56f,1 * 56f,1 * 56f}}},
-                    {"3 m", new QuickZone() {DefaultValue = new float[]{0.6f,0.6f,0.6f,0.6f,0.6f}, MaxValue = new float[]{1 * 56f,1 * 56f,1 * 56f,1 * 56f,1 * 56f}}},
-                    {"4 m", new QuickZone() {DefaultValue = new float[]{0.8f,0.8f,0.8f,0.8f,0.8f}, MaxValue = new float[]{1 * 56f,1 * 56f,1 * 56f,1 * 56f,1 * 56f}}},
-                    {"5 m", new QuickZone() {DefaultValue = new float[]{1f,1f,1f,1f,1f}, MaxValue = new float[]{1 * 56f,1 * 56f,1 * 56f,1 * 56f,1 * 56f}}},
-                    {"10 m", new QuickZone() {DefaultValue = new float[]{2f,2f,2f,2f,2f}, MaxValue = new float[]{1 * 52f,1 * 52f,1 * 52f,1 * 52f,1 * 52f}}},
-                    {"15 m", new QuickZone() {DefaultValue = new float[]{3f,3f,3f,3f,3f}, MaxValue = new float[]{1 * 48f,1 * 48f,1 * 48f,1 * 48f,1 * 48f}}},
-                    {"20 m", new QuickZone() {DefaultValue = new float[]{4f,4f,4f,4f,4f}, MaxValue = new float[]{1 * 44f,1 * 44f,1 * 44f,1 * 44f,1 * 44f}}},
-                    {"25 m", new QuickZone() {DefaultValue = new float[]{5f,5f,5f,5f,5f}, MaxValue = new float[]{1 * 40f,1 * 40f,1 * 40f,1 * 40f,1 * 40f}}},
-                    {"30 m", new QuickZone() {DefaultValue = new float[]{6f,6f,6f,6f,6f}, MaxValue = new float[]{1 * 36f,1 * 36f,1 * 36f,1 * 36f,1 * 36f}}},
-                    {"45 m", new QuickZone() {DefaultValue = new float[]{9f,9f,9f,9f,9f}, MaxValue = new float[]{1 * 24f,1 * 24f,1 * 24f,1 * 24f,1 * 24f}}},
-                    {"60 m", new QuickZone() {DefaultValue = new float[]{12f,12f,12f,12f,12f}, MaxValue = new float[]{1 * 12f,1 * 12f,1 * 12f,1 * 12f,1 * 12f}}},
+                    {"None", new QuickZone() {DefaultValue = new float[]{1f,1f,1f,1f,1f}, MaxValue = new float[]{56f,56f,56f,56f,56f}}},
+                    {"3 m", new QuickZone() {DefaultValue = new float[]{0.6f,0.6f,0.6f,0.6f,0.6f}, MaxValue = new float[]{56f,56f,56f,56f,56f}}},
+                    {"4 m", new QuickZone() {DefaultValue = new float[]{0.8f,0.8f,0.8f,0.8f,0.8f}, MaxValue = new float[]{56f,56f,56f,56f,56f}}},
+                    {"5 m", new QuickZone() {DefaultValue = new float[]{1f,1f,1f,1f,1f}, MaxValue = new float[]{56f,56f,56f,56f,56f}}},
+                    {"10 m", new QuickZone() {DefaultValue = new float[]{2f,2f,2f,2f,2f}, MaxValue = new float[]{52f,52f,52f,52f,52f}}},
+                    {"15 m", new QuickZone() {DefaultValue = new float[]{3f,3f,3f,3f,3f}, MaxValue = new float[]{48f,48f,48f,48f,48f}}},
+                    {"20 m", new QuickZone() {DefaultValue = new float[]{4f,4f,4f,4f,4f}, MaxValue = new float[]{44f,44f,44f,44f,44f}}},
+                    {"25 m", new QuickZone() {DefaultValue = new float[]{5f,5f,5f,5f,5f}, MaxValue = new float[]{40f,40f,40f,40f,40f}}},
+                    {"30 m", new QuickZone() {DefaultValue = new float[]{6f,6f,6f,6f,6f}, MaxValue = new float[]{36f,36f,36f,36f,36f}}},
+                    {"45 m", new QuickZone() {DefaultValue = new float[]{9f,9f,9f,9f,9f}, MaxValue = new float[]{24f,24f,24f,24f,24f}}},
+                    {"60 m", new QuickZone() {DefaultValue = new float[]{12f,12f,12f,12f,12f}, MaxValue = new float[]{12f,12f,12f,12f,12f}}},
                 };
 
             QuickZone zoneData;
