@@ -161,7 +161,7 @@ public partial class BlindZoneView : Form
 
         // The form must be an MDI child of MainForm, or this access throws. The handler is removed
         // again in BlindZoneView_FormClosed.
-        mainForm!.ConfigurationChanged += ParentForm_ConfigurationChanged!;
+        mainForm!.ConfigurationChanged += ParentForm_ConfigurationChanged;
 
         //This initializes the blind zone area values with their configuration values.
 
@@ -202,7 +202,7 @@ public partial class BlindZoneView : Form
     /// <param name="e"></param>
     private void BlindZoneView_Paint(object sender, PaintEventArgs e)
     {
-        int tempHitbox = yMarginForBoxes, xSpaceForRow = 5, ySpaceForRow = 7, widthBetweenCells;
+        int runningTotalHeight = yMarginForBoxes, xSpaceForRow = 5, ySpaceForRow = 7, widthBetweenCells;
 
         Pen blackThin = new Pen(Color.Black, 1), redThin = new Pen(Color.Red, 1);
         SolidBrush myBrush = new(Color.Gray);
@@ -226,7 +226,7 @@ public partial class BlindZoneView : Form
                 if (column == 2)
                 {
                     //Sets the centre.
-                    centre = xCoordinateForBoxes + column * (widthBetweenCells);
+                    centre = xCoordinateForBoxes + column * widthBetweenCells;
                 }
                 fontColor = Color.Black;
                 // Cells are numbered 1 to 20 from the top-left, left to right and then downwards,
@@ -235,11 +235,11 @@ public partial class BlindZoneView : Form
                 {
                     // The fill goes before the outline so the black border stays visible over the
                     // grey.
-                    e.Graphics.FillRectangle(myBrush, new Rectangle(new Point(xCoordinateForBoxes + column * (widthBetweenCells), tempHitbox),
+                    e.Graphics.FillRectangle(myBrush, new Rectangle(new Point(xCoordinateForBoxes + column * widthBetweenCells, runningTotalHeight),
                     new Size(widthBetweenCells, zoneHeights[row] + yPadding)));
                     fontColor = Color.White;
                 }
-                e.Graphics.DrawRectangle(blackThin, new Rectangle(new Point(xCoordinateForBoxes + column * (widthBetweenCells), tempHitbox), new Size(widthBetweenCells, zoneHeights[row] + yPadding)));
+                e.Graphics.DrawRectangle(blackThin, new Rectangle(new Point(xCoordinateForBoxes + column * widthBetweenCells, runningTotalHeight), new Size(widthBetweenCells, zoneHeights[row] + yPadding)));
 
                 // From cell 10 the number has two digits, so it is shifted further left; it never
                 // shifts back because later cells only get larger numbers.
@@ -248,17 +248,17 @@ public partial class BlindZoneView : Form
                     xSpaceForRow = 9;
                 }
 
-                TextRenderer.DrawText(e.Graphics, currentCell.ToString(), Font, new Point((xCoordinateForBoxes - xSpaceForRow) + widthBetweenCells * column + widthBetweenCells / 2, tempHitbox - ySpaceForRow + yPadding / 2 + zoneHeights[row] / 2), fontColor);
+                TextRenderer.DrawText(e.Graphics, currentCell.ToString(), Font, new Point((xCoordinateForBoxes - xSpaceForRow) + widthBetweenCells * column + widthBetweenCells / 2, runningTotalHeight - ySpaceForRow + yPadding / 2 + zoneHeights[row] / 2), fontColor);
 
                 currentCell++;
             }
             // Row 4 is drawn first, at the top, and reads BlindZoneLengths[0], so the top row is
             // labelled Blind Zone 1 and zoneHeights[row] always pairs with BlindZoneLengths[4 -
             // row].
-            TextRenderer.DrawText(e.Graphics, $"{blindZoneConfiguration.BlindZoneLengths[4 - row]:n1} m   Blind Zone {(5) - (row)}", this.Font, new Point((maximumWidthValue) + 50, tempHitbox - ySpaceForRow + yPadding / 2 + zoneHeights[row] / 2), Color.Black);
+            TextRenderer.DrawText(e.Graphics, $"{blindZoneConfiguration.BlindZoneLengths[4 - row]:n1} m   Blind Zone {5 - row}", this.Font, new Point(maximumWidthValue + 50, runningTotalHeight - ySpaceForRow + yPadding / 2 + zoneHeights[row] / 2), Color.Black);
 
             // Each row starts where the previous one ends, so rows touch with no gap.
-            tempHitbox += zoneHeights[row] + yPadding;
+            runningTotalHeight += zoneHeights[row] + yPadding;
         }
 
         //Distance lines
@@ -300,15 +300,15 @@ public partial class BlindZoneView : Form
         var zone3LengthLocal = blindZoneConfiguration.BlindZoneLengths[2];
         var zone4LengthLocal = blindZoneConfiguration.BlindZoneLengths[1];
         var zone5LengthLocal = blindZoneConfiguration.BlindZoneLengths[0];
-        var widthLocal = (float)blindZoneConfiguration.BlindZoneWidth;
+        var widthLocal = blindZoneConfiguration.BlindZoneWidth;
 
         //These are the percentages of the max height for the zone that the total blind zone area length is against the max length that it can be.
-        int zone1PercentOfMaxValue = (int)(Math.Round((double)((zone1LengthLocal / totalBlindZoneLength) * maximumValue)));
-        int zone2PercentOfMaxValue = (int)(Math.Round((double)((zone2LengthLocal / totalBlindZoneLength) * maximumValue)));
-        int zone3PercentOfMaxValue = (int)(Math.Round((double)((zone3LengthLocal / totalBlindZoneLength) * maximumValue)));
-        int zone4PercentOfMaxValue = (int)(Math.Round((double)((zone4LengthLocal / totalBlindZoneLength) * maximumValue)));
-        int zone5PercentOfMaxValue = (int)(Math.Round((double)((zone5LengthLocal / totalBlindZoneLength) * maximumValue)));
-        int zoneWidthPercentOfMaxValue = (int)(Math.Round((double)((widthLocal / totalBlindZoneLength) * maximumValue)));
+        int zone1PercentOfMaxValue = (int)Math.Round(zone1LengthLocal / totalBlindZoneLength * maximumValue);
+        int zone2PercentOfMaxValue = (int)Math.Round(zone2LengthLocal / totalBlindZoneLength * maximumValue);
+        int zone3PercentOfMaxValue = (int)Math.Round(zone3LengthLocal / totalBlindZoneLength * maximumValue);
+        int zone4PercentOfMaxValue = (int)Math.Round(zone4LengthLocal / totalBlindZoneLength * maximumValue);
+        int zone5PercentOfMaxValue = (int)Math.Round(zone5LengthLocal / totalBlindZoneLength * maximumValue);
+        int zoneWidthPercentOfMaxValue = (int)Math.Round(widthLocal / totalBlindZoneLength * maximumValue);
 
         //This sets the variables to be used. They are the unscaled representation of what each zone could be relative to the maximum length that they can be drawn on the screen.
         zone1Height = zone1PercentOfMaxValue * maximumHeightValue / maximumValue;
@@ -341,7 +341,7 @@ public partial class BlindZoneView : Form
         //Unfortunate solution to the floating point number held by scale to display properly:
 
 
-        scale = (float)(Math.Round((double)(scale * 100))) / 100;
+        scale = (float)Math.Round(scale * 100) / 100;
 
         // Paint indexes zoneHeights[0] to [4], so the list must hold exactly five entries after
         // every recalculation.
@@ -375,7 +375,7 @@ public partial class BlindZoneView : Form
     /// <param name="e"></param>
     private void BlindZoneView_FormClosed(object sender, FormClosedEventArgs e)
     {
-        (MdiParent as MainForm)!.ConfigurationChanged -= ParentForm_ConfigurationChanged!;
+        (MdiParent as MainForm)!.ConfigurationChanged -= ParentForm_ConfigurationChanged;
     }
 
     /// <summary>

@@ -82,25 +82,25 @@ namespace UserInterfaceLayer.ViewForms
 
         public void CombinedZonesView_Paint(object sender, PaintEventArgs e)
         {
-            void DrawZone(int bw, int bx, int width, int height, int zoneNumber, float zoneLength, Color colour)
+            void DrawZone(int x, int y, int width, int height, int zoneNumber, float zoneLength, Color colour)
             {
                 Brush sbzone = new SolidBrush(colour);
-                e.Graphics.FillRectangle(sbzone, new Rectangle(bw, bx, width, height));
+                e.Graphics.FillRectangle(sbzone, new Rectangle(x, y, width, height));
                 TextRenderer.DrawText(e.Graphics, $@"{zoneLength:n1} m   Detection Zone {zoneNumber + 1}", Font,
-                    new Point(xCoordinateForLabels, bx - fontVAlignment + height / 2),
+                    new Point(xCoordinateForLabels, y - fontVAlignment + height / 2),
                     Color.Black);
                 sbzone.Dispose();
             }
-            void DrawOutline(int bz, int cb, int width, int height)
+            void DrawOutline(int x, int y, int width, int height)
             {
                 Pen pen = new Pen(Color.Black, 1);
-                e.Graphics.DrawRectangle(pen, new Rectangle(bz, cb+1, width, height));
+                e.Graphics.DrawRectangle(pen, new Rectangle(x, y+1, width, height));
                 pen.Dispose();
             }
-            void DrawBlindZone(int cd, int ce, int width, int height)
+            void DrawBlindZone(int x, int y, int width, int height)
             {
                 Brush sbar = new SolidBrush(Color.White);
-                e.Graphics.FillRectangle(sbar, new Rectangle(cd, ce, width, height));
+                e.Graphics.FillRectangle(sbar, new Rectangle(x, y, width, height));
                 sbar.Dispose();
             }
 
@@ -126,20 +126,11 @@ namespace UserInterfaceLayer.ViewForms
                     maximumHeightValue / 100);
             }
 
-            var blindZoneLengths = new List<float>();
-
-
-            for (int i = 0; i < 5; i++)
-            {
-                blindZoneLengths.Add(blindZoneConfiguration.BlindZoneLengths[i]);
-            }
-
             var blindLengthRatios = new List<float>();
 
             for (int i = 0; i != 5; i++)
             {
-                float newValue = (blindZoneConfiguration.BlindZoneLengths[i] / totalLength) * maximumHeightValue;
-                blindLengthRatios.Add(newValue);
+                blindLengthRatios.Add(blindZoneConfiguration.BlindZoneLengths[i] / totalLength * maximumHeightValue);
             }
 
             // The width is first rounded to a whole percent of the total length. For example, 10 m
@@ -167,11 +158,11 @@ namespace UserInterfaceLayer.ViewForms
                 blindAreaWidth++;
             }
 
-            var Values = new List<Values>();
+            var detectionValues = new List<Values>();
             float currentHeightStart = yMarginForBoxes;
             for (int i = 0; i < 5; i++)
             {
-                Values.Add(new Values
+                detectionValues.Add(new Values
                 {
                     BoxHeight = lengthRatios[i] * scale,
                     StartHeight = currentHeightStart
@@ -196,12 +187,12 @@ namespace UserInterfaceLayer.ViewForms
             // overlaps between bands.
             for (int i = 0; i < 4; i++)
             {
-                Values[i].BoxHeight = (int)Values[i + 1].StartHeight - (int)Values[i].StartHeight;
+                detectionValues[i].BoxHeight = (int)detectionValues[i + 1].StartHeight - (int)detectionValues[i].StartHeight;
             }
 
             // The last box runs to the unrounded running total, so the five bands together still
             // span the full scaled length.
-            Values[4].BoxHeight = currentHeightStart - (int)Values[4].StartHeight;
+            detectionValues[4].BoxHeight = currentHeightStart - (int)detectionValues[4].StartHeight;
 
             for (int i = 0; i < 4; i++)
             {
@@ -215,8 +206,8 @@ namespace UserInterfaceLayer.ViewForms
 
             for (int i = 0; i < 5; i++)
             {
-                DrawZone(xForBoxes, (int)Values[i].StartHeight, detectionAreaWidth,
-                    (int)Values[i].BoxHeight, i, zoneLengths[i], zoneColours[i]);
+                DrawZone(xForBoxes, (int)detectionValues[i].StartHeight, detectionAreaWidth,
+                    (int)detectionValues[i].BoxHeight, i, zoneLengths[i], zoneColours[i]);
             }
 
             int FoVx1 = maximumWidthValue / 2 + xMarginForBoxes;
@@ -269,19 +260,17 @@ namespace UserInterfaceLayer.ViewForms
             
 
 
-            var number = 0;
             // Outlines come last so they stay visible over the blind cells and the triangles. The
             // -1 here cancels the +1 inside DrawOutline.
-            foreach (var VARIABLE in Values)
+            foreach (var values in detectionValues)
             {
                 
-                DrawOutline(xForBoxes, (int)VARIABLE.StartHeight-1, detectionAreaWidth,
-                    (int)VARIABLE.BoxHeight);
-                number++;
+                DrawOutline(xForBoxes, (int)values.StartHeight-1, detectionAreaWidth,
+                    (int)values.BoxHeight);
             }
 
             // The white strip covers any blind cell drawn past the end of the last zone.
-            DrawBlindZone(xForBoxes, (int)Values[4].StartHeight + (int)Values[4].BoxHeight + 1, detectionAreaWidth + 2, 50);
+            DrawBlindZone(xForBoxes, (int)detectionValues[4].StartHeight + (int)detectionValues[4].BoxHeight + 1, detectionAreaWidth + 2, 50);
         }
 
 

@@ -85,7 +85,6 @@ namespace UserInterfaceLayer.ViewForms
         /// </summary>
         private void Initialise()
         {
-            var m = MdiParent as MainForm;
             // The configuration is read again because MainForm may have replaced it since Load.
             detectionZoneConfiguration = MainForm.detectionZoneConfiguration;
 
@@ -188,7 +187,7 @@ namespace UserInterfaceLayer.ViewForms
             /// <summary>
             /// Method for drawing beam width of lidar.
             /// </summary>
-            void DrawBeamAt130Degree()
+            void DrawBeamAtSensorFoV()
             {
                 int xStartCoordinatePixels = (maximumWidthValue / 2) + xMarginForBoxes;
                 int sensorPositionX = xStartCoordinatePixels;
@@ -266,7 +265,7 @@ namespace UserInterfaceLayer.ViewForms
 
             // The order matters: zones first, then the beam mask, then the blind zone, then the
             // outlines.
-            DrawBeamAt130Degree();
+            DrawBeamAtSensorFoV();
             //draw blind zone
             DrawBlindZone(xCoordinatePixels, runningTotalHeight + 1, detectionZoneWidth + 2, 50);
 
